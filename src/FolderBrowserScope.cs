@@ -38,6 +38,8 @@ public class FolderBrowserScope : GlobalScope
             System.Console.Write(fbd.SelectedPath);
         }
 
+        fbd.Dispose();
+
         // Always null, whether the user confirmed or cancelled; the path reaches the caller only
         // through standard output.
         return null;
