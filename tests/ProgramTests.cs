@@ -23,7 +23,7 @@ public class ProgramTests
             {
                 timer.Stop();
                 Form form = Application.OpenForms[0];
-                ((Button)(ok ? form.AcceptButton : form.CancelButton)).PerformClick();
+                (ok ? form.AcceptButton : form.CancelButton).PerformClick();
             }
         };
         timer.Start();
